@@ -7,8 +7,8 @@ namespace RenviTo
     /// </summary>
     [ComImport,
      Guid("0D7A6BAB-E53D-4C51-A97B-A8BE5136FE1A"),
-     TypeLibType((short) 0x1000),
-     InterfaceType((short) 2)]
+     TypeLibType(TypeLibTypeFlags.FDispatchable),
+     InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DXSPDFComSDKEpUDEvents
     {
         /// <summary>
