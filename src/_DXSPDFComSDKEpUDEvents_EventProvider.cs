@@ -41,25 +41,14 @@ namespace RenviTo
         {
             // Init runs only while m_ConnectionPoint is null. That is on the first subscription,
             // and again after the last sink was removed and the connection point released.
-            IConnectionPoint cp = null;
-            // Guid(byte[]) needs exactly 16 bytes and reads the first three groups little-endian,
-            // so the bytes do not appear in the order of the interface's usual string form. The
-            // value must match the event interface the control fires on.
-            Guid IID__DXSPDFComSDKEpUDEvents = new Guid(new byte[] {
-                                                        0xAB, 0x6B, 0x7A, 0x0D,
-                                                        0x3D, 0xE5,
-                                                        0x51, 0x4C,
-                                                        0xA9, 0x7B,
-                                                        0xA8, 0xBE,
-                                                        0x51, 0x36,
-                                                        0xFE, 0x1A });
+            // The value must match the event interface the control fires on.
+            Guid IID__DXSPDFComSDKEpUDEvents = typeof(_DXSPDFComSDKEpUDEvents).GUID;
             // The ComTypes signature returns void, so a failing HRESULT, such as a control with no
             // connection point for this interface, surfaces as an exception. In that case
             // m_ConnectionPoint and the sink list both stay null, and the next add calls Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__DXSPDFComSDKEpUDEvents,
-                                                                out cp);
-            this.m_ConnectionPoint = (IConnectionPoint)cp;
+                                                                out this.m_ConnectionPoint);
             // The list is created together with the connection point and dropped together with it
             // in the remove methods, so the two fields are either both set or both null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
