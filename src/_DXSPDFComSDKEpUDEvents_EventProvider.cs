@@ -73,13 +73,11 @@ namespace RenviTo
 				// other sinks already exist. Subscribing the same handler twice gives two sinks,
 				// and the control calls both.
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
 				// If Advise throws, the sink is never added to the list and the list is left
 				// unchanged.
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
 				// The cookie identifies this one connection; remove passes it to Unadvise to
 				// detach exactly this sink.
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				// Only this event's delegate field is set on the sink; the remove methods find a
 				// sink by that field alone.
 				handlerToAdd.m_AfterOpenFileDelegate = handler;
@@ -156,9 +154,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterCloseFileDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -211,9 +207,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterControlReadyDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -266,9 +260,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterUploadFileDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -321,9 +313,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterDelSignatureDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -376,9 +366,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterSignPDFDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -431,9 +419,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterAutoChageViewDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -486,9 +472,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterNormalSealBtnDownDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -541,9 +525,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterShowDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -595,9 +577,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterDelSignatureDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -650,9 +630,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterSignPDFDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -704,9 +682,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterAddCommentDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -759,9 +735,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterDelCommentDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -814,9 +788,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterControlReadyDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -869,9 +841,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterUploadDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -924,9 +894,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterHyperlinkClickedDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -979,9 +947,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_Ep_AfterHyperlinkClickedDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -1034,9 +1000,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterSignPDF_ParamDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -1089,9 +1053,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterAddCommentDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -1144,9 +1106,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterDelCommentDelegate = handler;
 					
 				// Add it to the ArrayList. 
@@ -1200,9 +1160,7 @@ namespace RenviTo
 				}
 
 				_DXSPDFComSDKEpUDEvents_SinkHelper handlerToAdd = new _DXSPDFComSDKEpUDEvents_SinkHelper();
-				int cookie = 0;
-				this.m_ConnectionPoint.Advise(handlerToAdd, out cookie);
-				handlerToAdd.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(handlerToAdd, out handlerToAdd.m_dwCookie);
 				handlerToAdd.m_AfterUpdateCommentInfoDelegate = handler;
 					
 				// Add it to the ArrayList. 
