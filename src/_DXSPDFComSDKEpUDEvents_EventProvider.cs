@@ -108,7 +108,7 @@ namespace RenviTo
 						// Sinks registered for other events have a null field here and are
 						// skipped. Delegate Equals compares target and method, so a new delegate
 						// built from the same method and instance matches the stored one.
-						if ( (handlerToRemove.m_AfterOpenFileDelegate != null) && (handlerToRemove.m_AfterOpenFileDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterOpenFileDelegate != null) && (handlerToRemove.m_AfterOpenFileDelegate.Equals(handler)) )
 						{
 							// The sink leaves the list before Unadvise. If Unadvise throws, the
 							// sink is already out of the list and the connection point stays held.
@@ -177,7 +177,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterCloseFileDelegate != null) && (handlerToRemove.m_AfterCloseFileDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterCloseFileDelegate != null) && (handlerToRemove.m_AfterCloseFileDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -230,7 +230,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterControlReadyDelegate != null) && (handlerToRemove.m_AfterControlReadyDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterControlReadyDelegate != null) && (handlerToRemove.m_AfterControlReadyDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -283,7 +283,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterUploadFileDelegate != null) && (handlerToRemove.m_AfterUploadFileDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterUploadFileDelegate != null) && (handlerToRemove.m_AfterUploadFileDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -336,7 +336,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterDelSignatureDelegate != null) && (handlerToRemove.m_AfterDelSignatureDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterDelSignatureDelegate != null) && (handlerToRemove.m_AfterDelSignatureDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -389,7 +389,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterSignPDFDelegate != null) && (handlerToRemove.m_AfterSignPDFDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterSignPDFDelegate != null) && (handlerToRemove.m_AfterSignPDFDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -442,7 +442,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterAutoChageViewDelegate != null) && (handlerToRemove.m_AfterAutoChageViewDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterAutoChageViewDelegate != null) && (handlerToRemove.m_AfterAutoChageViewDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -495,7 +495,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterNormalSealBtnDownDelegate != null) && (handlerToRemove.m_AfterNormalSealBtnDownDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterNormalSealBtnDownDelegate != null) && (handlerToRemove.m_AfterNormalSealBtnDownDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -547,7 +547,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterShowDelegate != null) && (handlerToRemove.m_AfterShowDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterShowDelegate != null) && (handlerToRemove.m_AfterShowDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -600,7 +600,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterDelSignatureDelegate != null) && (handlerToRemove.m_Ep_AfterDelSignatureDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterDelSignatureDelegate != null) && (handlerToRemove.m_Ep_AfterDelSignatureDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -652,7 +652,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterSignPDFDelegate != null) && (handlerToRemove.m_Ep_AfterSignPDFDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterSignPDFDelegate != null) && (handlerToRemove.m_Ep_AfterSignPDFDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -705,7 +705,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterAddCommentDelegate != null) && (handlerToRemove.m_Ep_AfterAddCommentDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterAddCommentDelegate != null) && (handlerToRemove.m_Ep_AfterAddCommentDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -758,7 +758,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterDelCommentDelegate != null) && (handlerToRemove.m_Ep_AfterDelCommentDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterDelCommentDelegate != null) && (handlerToRemove.m_Ep_AfterDelCommentDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -811,7 +811,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterControlReadyDelegate != null) && (handlerToRemove.m_Ep_AfterControlReadyDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterControlReadyDelegate != null) && (handlerToRemove.m_Ep_AfterControlReadyDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -864,7 +864,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterUploadDelegate != null) && (handlerToRemove.m_Ep_AfterUploadDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterUploadDelegate != null) && (handlerToRemove.m_Ep_AfterUploadDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -917,7 +917,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterHyperlinkClickedDelegate != null) && (handlerToRemove.m_AfterHyperlinkClickedDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterHyperlinkClickedDelegate != null) && (handlerToRemove.m_AfterHyperlinkClickedDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -970,7 +970,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_Ep_AfterHyperlinkClickedDelegate != null) && (handlerToRemove.m_Ep_AfterHyperlinkClickedDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_Ep_AfterHyperlinkClickedDelegate != null) && (handlerToRemove.m_Ep_AfterHyperlinkClickedDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -1023,7 +1023,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterSignPDF_ParamDelegate != null) && (handlerToRemove.m_AfterSignPDF_ParamDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterSignPDF_ParamDelegate != null) && (handlerToRemove.m_AfterSignPDF_ParamDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -1076,7 +1076,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterAddCommentDelegate != null) && (handlerToRemove.m_AfterAddCommentDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterAddCommentDelegate != null) && (handlerToRemove.m_AfterAddCommentDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -1129,7 +1129,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterDelCommentDelegate != null) && (handlerToRemove.m_AfterDelCommentDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterDelCommentDelegate != null) && (handlerToRemove.m_AfterDelCommentDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
@@ -1183,7 +1183,7 @@ namespace RenviTo
 					while (index < count)
 					{
 						_DXSPDFComSDKEpUDEvents_SinkHelper handlerToRemove = (_DXSPDFComSDKEpUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-						if ( (handlerToRemove.m_AfterUpdateCommentInfoDelegate != null) && (handlerToRemove.m_AfterUpdateCommentInfoDelegate.Equals(handler) == true) )
+						if ( (handlerToRemove.m_AfterUpdateCommentInfoDelegate != null) && (handlerToRemove.m_AfterUpdateCommentInfoDelegate.Equals(handler)) )
 						{
 							this.m_aEventSinkHelpers.RemoveAt(index); 
 							this.m_ConnectionPoint.Unadvise(handlerToRemove.m_dwCookie); 
