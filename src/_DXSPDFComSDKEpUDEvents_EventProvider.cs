@@ -6,7 +6,7 @@ using System.Collections;
 namespace RenviTo
 {
 	/// <summary>
-	/// EventSink Helper Class for _DXSPDFComSDKEpUDEvents
+	/// Event provider for _DXSPDFComSDKEpUDEvents
 	/// </summary>
 	[ComVisible(false)]
     internal sealed partial class _DXSPDFComSDKEpUDEvents_EventProvider : 
